@@ -9,17 +9,17 @@ class MyType
       random_generator = new Random();
       ada_interpreter_pkg.adainit();
       string s1;
-      numbers.value n1 = new numbers.value();
+      numbers.value position = new numbers.value();
       numbers.value n2 = new numbers.value();
       raptor.Value_Array v1 = new raptor.Value_Array();
 
       s1 = numbers_pkg.string_of(numbers_pkg.make_string_value(""));
-      n1 = (ada_runtime_pkg.prompt_dialog(s1, false))._deep_clone();
+      position = (ada_runtime_pkg.prompt_dialog(s1, false))._deep_clone();
 
 
       // Any position below 3, including zero or negative input, prints 1 without filling the
       // array, since the first two terms are both 1.
-      if ((numbers_pkg.Olt(n1,numbers_pkg.make_value__2(3d)))) {
+      if ((numbers_pkg.Olt(position,numbers_pkg.make_value__2(3d)))) {
       raptor.Runtime.consoleWriteln(numbers_pkg.msstring_image(numbers_pkg.make_value__2(1d)));
       } else {
       n2 = (numbers_pkg.make_value__2(3d))._deep_clone();
@@ -27,9 +27,9 @@ class MyType
 
       v1.Set_Value(numbers_pkg.make_value__2(1d),numbers_pkg.make_value__2(1d));
       v1.Set_Value(numbers_pkg.make_value__2(2d),numbers_pkg.make_value__2(1d));
-      // Loops while n2 <= n1, so entry 3 up to entry n1 are filled. For n1 = 5 this stores 2, 3,
+      // Loops while n2 <= position, so entry 3 up to entry position are filled. For position = 5 this stores 2, 3,
       // 5.
-      while (!(numbers_pkg.Ogt(n2,n1))) {
+      while (!(numbers_pkg.Ogt(n2,position))) {
       // Reads entries n2-1 and n2-2, which are already set at indices 1 and 2 or by earlier
       // passes.
       v1.Set_Value(n2,numbers_pkg.Oadd(v1.Get_Value(numbers_pkg.Osubtract__2(n2,numbers_pkg.make_value__2(1d))),v1.Get_Value(numbers_pkg.Osubtract__2(n2,numbers_pkg.make_value__2(2d))))); 
@@ -37,7 +37,7 @@ class MyType
       }
 
 
-      raptor.Runtime.consoleWriteln(numbers_pkg.msstring_image(v1.Get_Value(n1)));
+      raptor.Runtime.consoleWriteln(numbers_pkg.msstring_image(v1.Get_Value(position)));
       }
    }
 }
