@@ -10,7 +10,7 @@ class MyType
       ada_interpreter_pkg.adainit();
       string s1;
       numbers.value position = new numbers.value();
-      numbers.value n2 = new numbers.value();
+      numbers.value index = new numbers.value();
       raptor.Value_Array v1 = new raptor.Value_Array();
 
       s1 = numbers_pkg.string_of(numbers_pkg.make_string_value(""));
@@ -22,18 +22,18 @@ class MyType
       if ((numbers_pkg.Olt(position,numbers_pkg.make_value__2(3d)))) {
       raptor.Runtime.consoleWriteln(numbers_pkg.msstring_image(numbers_pkg.make_value__2(1d)));
       } else {
-      n2 = (numbers_pkg.make_value__2(3d))._deep_clone();
+      index = (numbers_pkg.make_value__2(3d))._deep_clone();
 
 
       v1.Set_Value(numbers_pkg.make_value__2(1d),numbers_pkg.make_value__2(1d));
       v1.Set_Value(numbers_pkg.make_value__2(2d),numbers_pkg.make_value__2(1d));
-      // Loops while n2 <= position, so entry 3 up to entry position are filled. For position = 5 this stores 2, 3,
+      // Loops while index <= position, so entry 3 up to entry position are filled. For position = 5 this stores 2, 3,
       // 5.
-      while (!(numbers_pkg.Ogt(n2,position))) {
-      // Reads entries n2-1 and n2-2, which are already set at indices 1 and 2 or by earlier
+      while (!(numbers_pkg.Ogt(index,position))) {
+      // Reads entries index-1 and index-2, which are already set at indices 1 and 2 or by earlier
       // passes.
-      v1.Set_Value(n2,numbers_pkg.Oadd(v1.Get_Value(numbers_pkg.Osubtract__2(n2,numbers_pkg.make_value__2(1d))),v1.Get_Value(numbers_pkg.Osubtract__2(n2,numbers_pkg.make_value__2(2d))))); 
-      n2 = (numbers_pkg.Oadd(n2,numbers_pkg.make_value__2(1d)))._deep_clone();
+      v1.Set_Value(index,numbers_pkg.Oadd(v1.Get_Value(numbers_pkg.Osubtract__2(index,numbers_pkg.make_value__2(1d))),v1.Get_Value(numbers_pkg.Osubtract__2(index,numbers_pkg.make_value__2(2d))))); 
+      index = (numbers_pkg.Oadd(index,numbers_pkg.make_value__2(1d)))._deep_clone();
       }
 
 
