@@ -11,7 +11,7 @@ class MyType
       string s1;
       numbers.value position = new numbers.value();
       numbers.value index = new numbers.value();
-      raptor.Value_Array v1 = new raptor.Value_Array();
+      raptor.Value_Array terms = new raptor.Value_Array();
 
       s1 = numbers_pkg.string_of(numbers_pkg.make_string_value(""));
       position = (ada_runtime_pkg.prompt_dialog(s1, false))._deep_clone();
@@ -25,19 +25,19 @@ class MyType
       index = (numbers_pkg.make_value__2(3d))._deep_clone();
 
 
-      v1.Set_Value(numbers_pkg.make_value__2(1d),numbers_pkg.make_value__2(1d));
-      v1.Set_Value(numbers_pkg.make_value__2(2d),numbers_pkg.make_value__2(1d));
+      terms.Set_Value(numbers_pkg.make_value__2(1d),numbers_pkg.make_value__2(1d));
+      terms.Set_Value(numbers_pkg.make_value__2(2d),numbers_pkg.make_value__2(1d));
       // Loops while index <= position, so entry 3 up to entry position are filled. For position = 5 this stores 2, 3,
       // 5.
       while (!(numbers_pkg.Ogt(index,position))) {
       // Reads entries index-1 and index-2, which are already set at indices 1 and 2 or by earlier
       // passes.
-      v1.Set_Value(index,numbers_pkg.Oadd(v1.Get_Value(numbers_pkg.Osubtract__2(index,numbers_pkg.make_value__2(1d))),v1.Get_Value(numbers_pkg.Osubtract__2(index,numbers_pkg.make_value__2(2d))))); 
+      terms.Set_Value(index,numbers_pkg.Oadd(terms.Get_Value(numbers_pkg.Osubtract__2(index,numbers_pkg.make_value__2(1d))),terms.Get_Value(numbers_pkg.Osubtract__2(index,numbers_pkg.make_value__2(2d))))); 
       index = (numbers_pkg.Oadd(index,numbers_pkg.make_value__2(1d)))._deep_clone();
       }
 
 
-      raptor.Runtime.consoleWriteln(numbers_pkg.msstring_image(v1.Get_Value(position)));
+      raptor.Runtime.consoleWriteln(numbers_pkg.msstring_image(terms.Get_Value(position)));
       }
    }
 }
