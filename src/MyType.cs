@@ -8,13 +8,13 @@ class MyType
    public static void Main() {
       random_generator = new Random();
       ada_interpreter_pkg.adainit();
-      string s1;
+      string prompt;
       numbers.value position = new numbers.value();
       numbers.value index = new numbers.value();
       raptor.Value_Array terms = new raptor.Value_Array();
 
-      s1 = numbers_pkg.string_of(numbers_pkg.make_string_value(""));
-      position = (ada_runtime_pkg.prompt_dialog(s1, false))._deep_clone();
+      prompt = numbers_pkg.string_of(numbers_pkg.make_string_value(""));
+      position = (ada_runtime_pkg.prompt_dialog(prompt, false))._deep_clone();
 
 
       // Any position below 3, including zero or negative input, prints 1 without filling the
