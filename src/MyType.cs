@@ -27,8 +27,8 @@ class MyType
 
       terms.Set_Value(numbers_pkg.make_value__2(1d),numbers_pkg.make_value__2(1d));
       terms.Set_Value(numbers_pkg.make_value__2(2d),numbers_pkg.make_value__2(1d));
-      // Loops while index <= position, so entry 3 up to entry position are filled. For position = 5 this stores 2, 3,
-      // 5.
+      // Loops while index <= position, so entry 3 up to entry position are filled. For position = 5
+      // this stores 2, 3, 5.
       while (!(numbers_pkg.Ogt(index,position))) {
       // Reads entries index-1 and index-2, which are already set at indices 1 and 2 or by earlier
       // passes.
